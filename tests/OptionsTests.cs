@@ -7,13 +7,8 @@ using M_TBL = Calib.OBReadLibNet.M_TBL;
 
 namespace NETOBLib.Tests
 {
-	public class OptionsTests : IDisposable
+	public class OptionsTests : ReaderSession
 	{
-		public void Dispose()
-		{
-			Api.OBRClose();
-		}
-
 		[Fact]
 		public void OpenAnswersPonWhenOpenAndCloseAnswersPofWhenClosed()
 		{

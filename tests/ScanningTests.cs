@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Text;
 using Xunit;
 
@@ -8,33 +7,8 @@ using Def = Calib.OBReadLibNet.Def;
 
 namespace NETOBLib.Tests
 {
-	public class ScanningTests : IDisposable
+	public class ScanningTests : ReaderSession
 	{
-		string sLabels = Path.GetTempFileName();
-
-		// writes the labels in front of the reader and opens it
-		void Open(params string[] sLines)
-		{
-			File.WriteAllLines(sLabels, sLines);
-			Environment.SetEnvironmentVariable("OBR_LABELS", sLabels);
-			Assert.Equal(Def.OBR_OK, Api.OBROpen(IntPtr.Zero, 0));
-		}
-
-		int Scan()
-		{
-			int nStatus = 0;
-
-			Assert.Equal(Def.OBR_OK, Api.OBRStartScanning(5));
-			Api.OBRGetLastEventStatus(ref nStatus);
-			return nStatus;
-		}
-
-		public void Dispose()
-		{
-			Api.OBRClose();
-			File.Delete(sLabels);
-		}
-
 		[Fact]
 		public void ScannedLabelsReadBackInOrderThenTimeout()
 		{
