@@ -337,7 +337,7 @@ namespace Calib
 		{
 			public static int OBROpen(  IntPtr hWnd,  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBROpen( hWnd, dwMode);
@@ -350,7 +350,7 @@ namespace Calib
 		
 			public static int OBRClose()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRClose();
@@ -363,7 +363,7 @@ namespace Calib
 		
 			public static int OBRGetLED( ref byte pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetLED( ref pMode);
@@ -376,7 +376,7 @@ namespace Calib
 		
 			public static int OBRSetLED(  byte byMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetLED( byMode);
@@ -389,7 +389,7 @@ namespace Calib
 		
 			public static int OBRGetBuzzer( ref byte pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetBuzzer( ref pMode);
@@ -402,7 +402,7 @@ namespace Calib
 		
 			public static int OBRSetBuzzer(  byte byMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetBuzzer( byMode);
@@ -415,7 +415,7 @@ namespace Calib
 
 			public static int OBRGetVibrator( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetVibrator( ref pMode);
@@ -428,7 +428,7 @@ namespace Calib
 		
 			public static int OBRSetVibrator(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetVibrator( dwMode);
@@ -441,7 +441,7 @@ namespace Calib
 		
 			public static int OBRGetSwingAngle( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetSwingAngle( ref pMode);
@@ -454,7 +454,7 @@ namespace Calib
 		
 			public static int OBRSetSwingAngle(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetSwingAngle( dwMode);
@@ -467,7 +467,7 @@ namespace Calib
 		
 			public static int OBRGetFocus( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetFocus( ref pMode);
@@ -480,7 +480,7 @@ namespace Calib
 		
 			public static int OBRSetFocus(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetFocus( dwMode);
@@ -493,7 +493,7 @@ namespace Calib
 		
 			public static int OBRGetScanningNotification( ref int pMode,ref IntPtr hWnd)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetScanningNotification( ref pMode, ref hWnd);
@@ -506,7 +506,7 @@ namespace Calib
 		
 			public static int OBRSetScanningNotification(  int dwMode,  IntPtr hWnd)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetScanningNotification( dwMode, hWnd);
@@ -519,7 +519,7 @@ namespace Calib
 		
 			public static int OBRGetLastEventStatus( ref int pStatus)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetLastEventStatus( ref pStatus);
@@ -532,7 +532,7 @@ namespace Calib
 		
 			public static int OBRGetScanningKey( ref int pKey)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetScanningKey( ref pKey);
@@ -545,7 +545,7 @@ namespace Calib
 		
 			public static int OBRSetScanningKey(  int dwKey)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetScanningKey( dwKey);
@@ -558,7 +558,7 @@ namespace Calib
 		
 			public static int OBRGetAllOptions( M_TBL MTbl)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				byte[] byteBuf = new byte[MTbl.length];
 				try{
@@ -573,7 +573,7 @@ namespace Calib
 		
 			public static int OBRSetAllOptions( M_TBL MTbl)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				byte[] byteBuf = new byte[MTbl.length];
 				try{
@@ -587,7 +587,7 @@ namespace Calib
 		
 			public static int OBRSetDefaultSymbology()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetDefaultSymbology();
@@ -600,7 +600,7 @@ namespace Calib
 
 			public static int OBRSaveLogFile()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSaveLogFile();
@@ -613,7 +613,7 @@ namespace Calib
 
 			public static int OBRGets(  byte[] pData,  ref int pCode,  ref byte pLength)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGets( pData, ref pCode, ref pLength);
@@ -626,7 +626,7 @@ namespace Calib
 		
 			public static int OBRGetStatus( ref int pSize,ref byte pNum)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetStatus( ref pSize, ref pNum);
@@ -639,7 +639,7 @@ namespace Calib
 
 			public static int OBRClearBuff()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRClearBuff();
@@ -652,7 +652,7 @@ namespace Calib
 
 			public static int OBRGetBuffType( ref byte pType)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetBuffType( ref pType);
@@ -665,7 +665,7 @@ namespace Calib
 		
 			public static int OBRSetBuffType(  byte byType)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetBuffType( byType);
@@ -678,7 +678,7 @@ namespace Calib
 		
 			public static int OBRGetCheckCounter( ref int pCounter)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetCheckCounter( ref pCounter);
@@ -691,7 +691,7 @@ namespace Calib
 		
 			public static int OBRSetCheckCounter(  int nCounter)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetCheckCounter( nCounter);
@@ -704,7 +704,7 @@ namespace Calib
 		
 			public static int OBRGetScanningTimeout( ref int pTime)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetScanningTimeout( ref pTime);
@@ -717,7 +717,7 @@ namespace Calib
 		
 			public static int OBRSetScanningTimeout(  int nTime)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetScanningTimeout( nTime);
@@ -730,7 +730,7 @@ namespace Calib
 		
 			public static int OBRGetSuffixChar( ref byte pSuffix)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetSuffixChar( ref pSuffix);
@@ -743,7 +743,7 @@ namespace Calib
 		
 			public static int OBRSetSuffixChar(  byte bySuffix)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetSuffixChar( bySuffix);
@@ -756,7 +756,7 @@ namespace Calib
 		
 			public static int OBRGetScanningType( ref byte pType)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetScanningType( ref pType);
@@ -769,7 +769,7 @@ namespace Calib
 		
 			public static int OBRSetScanningType(  byte byType)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetScanningType( byType);
@@ -782,7 +782,7 @@ namespace Calib
 		
 			public static int OBRGetScanningCounter( ref int pCounter)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetScanningCounter( ref pCounter);
@@ -795,7 +795,7 @@ namespace Calib
 		
 			public static int OBRSetScanningCounter(  int nCounter)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetScanningCounter( nCounter);
@@ -808,7 +808,7 @@ namespace Calib
 		
 			public static int OBRGetMultiStepReading( ref byte pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetMultiStepReading( ref pMode);
@@ -821,7 +821,7 @@ namespace Calib
 		
 			public static int OBRSetMultiStepReading(  byte byMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetMultiStepReading( byMode);
@@ -834,7 +834,7 @@ namespace Calib
 		
 			public static int OBRStartScanning(  int dwTimeout)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRStartScanning( dwTimeout);
@@ -847,7 +847,7 @@ namespace Calib
 		
 			public static int OBRStopScanning()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRStopScanning();
@@ -860,7 +860,7 @@ namespace Calib
 		
 			public static int OBRGetScanningCode( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetScanningCode( ref pMode);
@@ -873,7 +873,7 @@ namespace Calib
 		
 			public static int OBRSetScanningCode(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetScanningCode( dwMode);
@@ -886,7 +886,7 @@ namespace Calib
 
 			public static int OBRGetCode39Option(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -904,7 +904,7 @@ namespace Calib
 		
 			public static int OBRGetNW7Option(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -922,7 +922,7 @@ namespace Calib
 		
 			public static int OBRGetWPCAddonOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -940,7 +940,7 @@ namespace Calib
 		
 			public static int OBRGetWPCOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -958,7 +958,7 @@ namespace Calib
 		
 			public static int OBRGetUPCEAddonOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -976,7 +976,7 @@ namespace Calib
 		
 			public static int OBRGetUPCEOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -994,7 +994,7 @@ namespace Calib
 		
 			public static int OBRGetIDFOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1012,7 +1012,7 @@ namespace Calib
 		
 			public static int OBRGetITFOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1030,7 +1030,7 @@ namespace Calib
 		
 			public static int OBRGetCode93Option(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1048,7 +1048,7 @@ namespace Calib
 		
 			public static int OBRGetCode128Option(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1066,7 +1066,7 @@ namespace Calib
 		
 			public static int OBRGetMSIOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1084,7 +1084,7 @@ namespace Calib
 		
 			public static int OBRGetIATAOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1102,7 +1102,7 @@ namespace Calib
 		
 			public static int OBRGetRSS14Option(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1120,7 +1120,7 @@ namespace Calib
 		
 			public static int OBRGetRSSLimitedOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1138,7 +1138,7 @@ namespace Calib
 		
 			public static int OBRGetRSSExpandedOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1158,7 +1158,7 @@ namespace Calib
 			public static int OBRSetCode39Option(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetCode39Option( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1171,7 +1171,7 @@ namespace Calib
 			public static int OBRSetNW7Option(  byte byEnable,  byte byMin,  byte byMax,
 												 byte byOutFormat)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetNW7Option( byEnable, byMin, byMax, byOutFormat);
@@ -1183,7 +1183,7 @@ namespace Calib
 			}
 			public static int OBRSetWPCAddonOption(  byte byEnable,  byte byCheckDigit)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetWPCAddonOption( byEnable, byCheckDigit);
@@ -1196,7 +1196,7 @@ namespace Calib
 
 			public static int OBRSetWPCAddonOptionEx(  byte byEnable,  byte byMin,  byte byMax, byte byOutFormat,   byte byCheckDigit,byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetWPCAddonOptionEx( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1208,7 +1208,7 @@ namespace Calib
 
 			public static int OBRSetWPCOption(  byte byEnable,  byte byCheckDigit)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetWPCOption( byEnable, byCheckDigit);
@@ -1222,7 +1222,7 @@ namespace Calib
 			public static int OBRSetWPCOptionEx(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetWPCOptionEx( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1235,7 +1235,7 @@ namespace Calib
 		
 			public static int OBRSetUPCEAddonOption(  byte byEnable,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetUPCEAddonOption( byEnable, byCheckDigit, byCheckChar);
@@ -1249,7 +1249,7 @@ namespace Calib
 			public static int OBRSetUPCEAddonOptionEx(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetUPCEAddonOptionEx( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1261,7 +1261,7 @@ namespace Calib
 			}
 			public static int OBRSetUPCEOption(  byte byEnable,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetUPCEOption( byEnable, byCheckDigit, byCheckChar);
@@ -1275,7 +1275,7 @@ namespace Calib
 			public static int OBRSetUPCEOptionEx(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetUPCEOptionEx( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1289,7 +1289,7 @@ namespace Calib
 			public static int OBRSetIDFOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetIDFOption( byEnable, byMin, byMax, byCheckDigit, byCheckChar);
@@ -1303,7 +1303,7 @@ namespace Calib
 			public static int OBRSetITFOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetITFOption( byEnable, byMin, byMax, byCheckDigit, byCheckChar);
@@ -1317,7 +1317,7 @@ namespace Calib
 			public static int OBRSetCode93Option(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byCheckDigit)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetCode93Option( byEnable, byMin, byMax, byCheckDigit);
@@ -1331,7 +1331,7 @@ namespace Calib
 			public static int OBRSetCode128Option(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetCode128Option( byEnable, byMin, byMax, byOutFormat, byCheckDigit);
@@ -1345,7 +1345,7 @@ namespace Calib
 			public static int OBRSetMSIOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetMSIOption( byEnable, byMin, byMax, byCheckDigit, byCheckChar);
@@ -1359,7 +1359,7 @@ namespace Calib
 			public static int OBRSetIATAOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byCheckDigit)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetIATAOption( byEnable, byMin, byMax, byCheckDigit);
@@ -1373,7 +1373,7 @@ namespace Calib
 			public static int OBRSetRSS14Option(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetRSS14Option( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1387,7 +1387,7 @@ namespace Calib
 			public static int OBRSetRSSLimitedOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetRSSLimitedOption( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1401,7 +1401,7 @@ namespace Calib
 			public static int OBRSetRSSExpandedOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetRSSExpandedOption( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1414,7 +1414,7 @@ namespace Calib
 
 			public static int OBRSaveConfigFile()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSaveConfigFile();
@@ -1427,7 +1427,7 @@ namespace Calib
 
 			public static int OBRLoadConfigFile()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRLoadConfigFile();
@@ -1440,7 +1440,7 @@ namespace Calib
 
 			public static int OBRGetFilter( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetFilter( ref pMode);
@@ -1453,7 +1453,7 @@ namespace Calib
 		
 			public static int OBRSetFilter(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetFilter( dwMode);
@@ -1466,7 +1466,7 @@ namespace Calib
 		
 			public static int OBRGetFilterOnTimer( ref int pTime)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetFilterOnTimer( ref pTime);
@@ -1479,7 +1479,7 @@ namespace Calib
 		
 			public static int OBRSetFilterOnTimer(  int dwTime)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetFilterOnTimer( dwTime);
@@ -1492,7 +1492,7 @@ namespace Calib
 		
 			public static int OBRGetDecodeLevel( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetDecodeLevel( ref pMode);
@@ -1505,7 +1505,7 @@ namespace Calib
 		
 			public static int OBRSetDecodeLevel(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetDecodeLevel( dwMode);
@@ -1518,7 +1518,7 @@ namespace Calib
 
 			public static int OBRGetc( ref int dwRcd)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetc( ref dwRcd);
@@ -1531,7 +1531,7 @@ namespace Calib
 		
 			public static int OBRSetGainControl(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetGainControl( dwMode);
@@ -1544,7 +1544,7 @@ namespace Calib
 		
 			public static int OBRGetGainControl( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetGainControl( ref pMode);
@@ -1557,7 +1557,7 @@ namespace Calib
 
 			public static int OBRSaveCalibration()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSaveCalibration();
@@ -1570,7 +1570,7 @@ namespace Calib
 
 			public static int OBRGetBarWidthAdjustment( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetBarWidthAdjustment( ref pMode);
@@ -1583,7 +1583,7 @@ namespace Calib
 		
 			public static int OBRSetBarWidthAdjustment(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetBarWidthAdjustment( dwMode);
@@ -1596,7 +1596,7 @@ namespace Calib
 		
 			public static int OBRGetMarginCheckRatio( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetMarginCheckRatio( ref pMode);
@@ -1609,7 +1609,7 @@ namespace Calib
 		
 			public static int OBRSetMarginCheckRatio(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetMarginCheckRatio( dwMode);
@@ -1622,7 +1622,7 @@ namespace Calib
 		
 			public static int OBRGetDecodeLearningMode( ref int pMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRGetDecodeLearningMode( ref pMode);
@@ -1635,7 +1635,7 @@ namespace Calib
 		
 			public static int OBRSetDecodeLearningMode(  int dwMode)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetDecodeLearningMode( dwMode);
@@ -1648,7 +1648,7 @@ namespace Calib
 
 			public static int OBRSetDefaultSymbologyEx()
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetDefaultSymbologyEx();
@@ -1661,7 +1661,7 @@ namespace Calib
 
 			public static int OBRGetRSS14StackedOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1680,7 +1680,7 @@ namespace Calib
 			public static int OBRSetRSS14StackedOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetRSS14StackedOption( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
@@ -1693,7 +1693,7 @@ namespace Calib
 		
 			public static int OBRGetRSSExpandedStackedOption(ref bool pEnable, ref byte pMin, ref byte pMax, ref byte pOutFormat, ref byte pCheckDigit, ref byte pCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 				int nEnable=0;
 
 				try{
@@ -1712,7 +1712,7 @@ namespace Calib
 			public static int OBRSetRSSExpandedStackedOption(  byte byEnable,  byte byMin,  byte byMax,
 												   byte byOutFormat,  byte byCheckDigit,  byte byCheckChar)
 			{
-				int c_rt=0;
+				int c_rt=Def.OBR_NOT_DEVICE;
 
 				try{
 					c_rt = dllApi.OBRSetRSSExpandedStackedOption( byEnable, byMin, byMax, byOutFormat, byCheckDigit, byCheckChar);
