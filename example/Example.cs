@@ -23,9 +23,12 @@ namespace Example
 				byte byNum = 0, byLength = 0;
 
 				Api.OBRGetStatus(ref nSize, ref byNum);
-				byte[] byData = new byte[nSize];
-				Api.OBRGets(byData, ref nCode, ref byLength);
-				Console.WriteLine("code {0}, {1} bytes: {2}", nCode, byLength, Encoding.ASCII.GetString(byData, 0, byLength));
+				while (byNum > 0){
+					byte[] byData = new byte[nSize];
+					Api.OBRGets(byData, ref nCode, ref byLength);
+					Console.WriteLine("code {0}, {1} bytes: {2}", nCode, byLength, Encoding.ASCII.GetString(byData, 0, byLength));
+					Api.OBRGetStatus(ref nSize, ref byNum);
+				}
 			}
 			Api.OBRClose();
 		}
