@@ -291,7 +291,7 @@ namespace Calib
 			public const int OBR_GUNGRIP         = 0x80;
 			public const int OBR_CENTERTRIGGER   = 0x100;
 			public const int VK_OEM_9			 = 0xE0;
-			public const int OBR_VKEY_MULTIKEY   = 224;
+			public const int OBR_VKEY_MULTIKEY   = VK_OEM_9;
 
 			/* Event Name */
 			public const string OBR_NAME_EVENT = "OBRScanningEvent";
